@@ -40,12 +40,13 @@ namespace FIM
                 {
                     continue;
                 }
-                if (!dict_label.ContainsKey(tokens[0]))
+                int label;
+                if (!dict_label.TryGetValue(tokens[0], out label))
                 {
-                    dict_label.Add(tokens[0], dict_label.Count);
-                    rows_labels.Add(dict_label[tokens[0]], 0);
+                    label = dict_label.Count;
+                    dict_label.Add(tokens[0], label);
+                    rows_labels.Add(label, 0);
                 }
-                int label = dict_label[tokens[0]];
                 rows_labels[label]++;
                 labels.Add(label);
                 List<string> row = tokens.Skip(1).ToList();
