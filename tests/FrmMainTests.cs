@@ -89,13 +89,13 @@ namespace FIM.Tests
         public void EachBoxWritesItsFile(string box, params string[] suffixesAndContents)
         {
             Mine("0.4", box);
-            var expected = Enumerable.Range(0, suffixesAndContents.Length / 2).Select(i => "toy_" + suffixesAndContents[2 * i] + "_0.4.txt");
-            Assert.Equal(expected.OrderBy(n => n), Directory.GetFiles(embed).Select(Path.GetFileName).OrderBy(n => n));
-            for (int i = 0; i < suffixesAndContents.Length; i += 2)
+            string[] names = Enumerable.Range(0, suffixesAndContents.Length / 2).Select(i => "toy_" + suffixesAndContents[2 * i] + "_0.4.txt").ToArray();
+            Assert.Equal(names.OrderBy(n => n), Directory.GetFiles(embed).Select(Path.GetFileName).OrderBy(n => n));
+            for (int i = 0; i < names.Length; i++)
             {
                 // Every pair of FIs shares the row "a b c d", so each neighbour list holds all other FIs.
-                string content = suffixesAndContents[i + 1] ?? string.Concat(Enumerable.Range(1, 11).Select(id => id + "\t" + string.Join(" ", Enumerable.Range(1, 11).Where(o => o != id)) + "\n"));
-                Assert.Equal(content.Replace("\n", Environment.NewLine), File.ReadAllText(Path.Combine(embed, "toy_" + suffixesAndContents[i] + "_0.4.txt")));
+                string content = suffixesAndContents[2 * i + 1] ?? string.Concat(Enumerable.Range(1, 11).Select(id => id + "\t" + string.Join(" ", Enumerable.Range(1, 11).Where(o => o != id)) + "\n"));
+                Assert.Equal(content.Replace("\n", Environment.NewLine), File.ReadAllText(Path.Combine(embed, names[i])));
             }
         }
 
