@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Diagnostics;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -261,7 +262,7 @@ namespace FIM
                     string itemset = String.Join(" ", node.itemset);//convert itemset to string
                     int size = node.itemset.Count;
                     double supp = Math.Round(((double)node.sup) / n_row, 4);
-                    string strLine = node.id + "," + itemset + "," + size + "," + supp;
+                    string strLine = node.id + "," + itemset + "," + size + "," + supp.ToString(CultureInfo.InvariantCulture);
                     outfileItemset.WriteLine(strLine);
                 }
             }
@@ -476,7 +477,7 @@ namespace FIM
                         }
                     }
                     string strLabel = dt_data.dict_label.FirstOrDefault(x => x.Value == label).Key;
-                    outfile.WriteLine(strLabel + "\t" + String.Join(" ", fv));
+                    outfile.WriteLine(strLabel + "\t" + String.Join(" ", fv.Select(v => v.ToString(CultureInfo.InvariantCulture))));
                 }
             }
         }

@@ -100,6 +100,15 @@ namespace FIM.Tests
         }
 
         [Fact]
+        public void SupportsAreWrittenWithAPointUnderACommaCulture()
+        {
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("de-DE");
+            Mine("0,4", "chkWriteFIs", "chkWriteFV");
+            Assert.Equal("1,a,1,0.8", File.ReadLines(Path.Combine(embed, "toy_fis_0,4.txt")).ElementAt(1));
+            Assert.Equal("pos\t0.8 0.8 0.8 0 0.6 0.6 0 0.4 0 0.6 0", File.ReadLines(Path.Combine(embed, "toy_fv_sup_fis_0,4.txt")).First());
+        }
+
+        [Fact]
         public void AMinSupWithNoFIsWritesNoFile()
         {
             TreeNode node = Mine("0.9", "chkWriteFIs", "chkWriteTrans", "chkWriteItemFIs", "chkWriteFV", "chkWriteSimilarity", "chkWriteCooccurrence", "chkWriteLocalContext");
