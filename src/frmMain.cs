@@ -182,7 +182,7 @@ namespace FIM
         {
             int length = elements.Length;
 
-            bool flag1 = true;
+            bool isLastPermutation = true;
             for (int i = length - 1; i > 0; i--)
             {
                 T temp = elements[i];
@@ -190,7 +190,7 @@ namespace FIM
                 {
                     continue;
                 }
-                flag1 = false;
+                isLastPermutation = false;
                 var pivot = elements[i - 1];
                 var swapIndex = i;
                 // Searches the suffix for the smallest element that is still greater than the
@@ -216,7 +216,7 @@ namespace FIM
                 }
                 break;
             }
-            return flag1;
+            return isLastPermutation;
         }
 
         /// <summary>
