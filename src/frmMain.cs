@@ -359,7 +359,7 @@ namespace FIM
                 }
             }
 
-            using (StreamWriter outfileOccurrence = new StreamWriter(file_context))
+            using (StreamWriter outfileContext = new StreamWriter(file_context))
             {
                 foreach (Node node1 in FIs)
                 {                    
@@ -379,7 +379,7 @@ namespace FIM
                     }
                     if (listID.Count > 0)
                     {
-                        outfileOccurrence.WriteLine(node1.id + "\t" + String.Join(" ", listID));
+                        outfileContext.WriteLine(node1.id + "\t" + String.Join(" ", listID));
                     }
                 }
             }
