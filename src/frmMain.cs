@@ -472,8 +472,7 @@ namespace FIM
                         if (node.tidset[label].Contains(iRow))
                         {
                             //attributes with type int islonger used. Instead, double is used
-                            double val = Math.Round(((double)node.sup) / dt_data.n_row, 2);
-                            fv[iFI] = val;
+                            fv[iFI] = Math.Round(((double)node.sup) / dt_data.n_row, 2);
                         }
                     }
                     string strLabel = dt_data.dict_label.FirstOrDefault(x => x.Value == label).Key;
@@ -584,8 +583,7 @@ namespace FIM
             }
 
             stopWatch.Stop();
-            var elapsed_time = stopWatch.ElapsedMilliseconds;
-            treeNode.Nodes.Add("Time: " + elapsed_time/1000.0 + " (s)");
+            treeNode.Nodes.Add("Time: " + stopWatch.ElapsedMilliseconds/1000.0 + " (s)");
             MessageBox.Show("Finish!");
         }
     }
